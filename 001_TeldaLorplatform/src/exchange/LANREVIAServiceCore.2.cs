@@ -46,13 +46,13 @@ namespace TeldaLor.platform.exchange {
             // Completion is passed on only when this field is non-null. Otherwise the result, any
             // error and the cancellation flag are silently dropped, with no other path that
             // reports them.
-            if ((this.j != null)) {
+            if ((this.attachSoftwareConfigurationToUserCompleted != null)) {
                 // InvokeAsync always posts an InvokeCompletedEventArgs to this callback, so the
                 // cast is expected to hold. Results, Error, Cancelled and UserState are copied
                 // across unchanged, so a failed call shows up through Error rather than as a
                 // thrown exception.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new attachSoftwareConfigurationToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.attachSoftwareConfigurationToUserCompleted(this, new attachSoftwareConfigurationToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,9 +108,9 @@ namespace TeldaLor.platform.exchange {
         private void OncancelKillHandheldOperationCompleted(object arg) {
             // If this field is null when the call completes, the outcome of the cancel request is
             // not reported at all.
-            if ((this.k != null)) {
+            if ((this.cancelKillHandheldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new cancelKillHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelKillHandheldCompleted(this, new cancelKillHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OncreateADAuthenticatedAdministratorUserOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.createADAuthenticatedAdministratorUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new createADAuthenticatedAdministratorUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createADAuthenticatedAdministratorUserCompleted(this, new createADAuthenticatedAdministratorUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OncreateBASAuthenticatedAdministratorUserOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.createBASAuthenticatedAdministratorUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new createBASAuthenticatedAdministratorUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createBASAuthenticatedAdministratorUserCompleted(this, new createBASAuthenticatedAdministratorUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OncreateGroupOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.createGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new createGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createGroupCompleted(this, new createGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OncreateUserOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.createUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new createUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUserCompleted(this, new createUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OncreateUsersOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.createUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new createUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUsersCompleted(this, new createUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OndeleteGroupOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.deleteGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new deleteGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteGroupCompleted(this, new deleteGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OndeleteUserOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.deleteUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new deleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserCompleted(this, new deleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OndeleteUsersOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.deleteUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new deleteUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUsersCompleted(this, new deleteUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OndetachITPolicyFromGroupOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.detachITPolicyFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new detachITPolicyFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.detachITPolicyFromGroupCompleted(this, new detachITPolicyFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace TeldaLor.platform.exchange {
         }
         
         private void OndetachITPolicyFromUserOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.detachITPolicyFromUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new detachITPolicyFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.detachITPolicyFromUserCompleted(this, new detachITPolicyFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

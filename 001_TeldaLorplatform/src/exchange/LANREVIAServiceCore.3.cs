@@ -8,19 +8,19 @@ namespace TeldaLor.platform.exchange {
 
         /// <summary>
         /// Runs as the SendOrPostCallback given to InvokeAsync, so arg is always the
-        /// InvokeCompletedEventArgs built by the base class. If no handler is attached to v, the
+        /// InvokeCompletedEventArgs built by the base class. If no handler is attached to detachSoftwareConfigurationFromGroupCompleted, the
         /// result, including any error, is dropped without notice.
         /// </summary>
         private void OndetachSoftwareConfigurationFromGroupOperationCompleted(object arg) {
-            // Only v is tested and called here. Each operation's completion method tests and calls
-            // its own single-letter delegate, so renaming one of them means changing both of its
-            // uses in that method together.
-            if ((this.v != null)) {
+            // Only detachSoftwareConfigurationFromGroupCompleted is tested and called here. Each
+            // operation's completion method tests and calls its own event, so renaming one of them
+            // means changing both of its uses in that method together.
+            if ((this.detachSoftwareConfigurationFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on as they are, so a subscriber must check them
                 // before reading a result. Reading the result of a failed or cancelled call throws
                 // rather than returning null.
-                this.v(this, new detachSoftwareConfigurationFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.detachSoftwareConfigurationFromGroupCompleted(this, new detachSoftwareConfigurationFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,13 +88,13 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in w. Without a subscriber the completion is
+        /// Raises the event detachSoftwareConfigurationFromUserCompleted. Without a subscriber the completion is
         /// silently lost.
         /// </summary>
         private void OndetachSoftwareConfigurationFromUserOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.detachSoftwareConfigurationFromUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new detachSoftwareConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.detachSoftwareConfigurationFromUserCompleted(this, new detachSoftwareConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,12 +143,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Completion for the single-user operation is raised through x.
+        /// Completion for the single-user operation is raised through disableBlackBerryServiceForUserCompleted.
         /// </summary>
         private void OndisableBlackBerryServiceForUserOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.disableBlackBerryServiceForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new disableBlackBerryServiceForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disableBlackBerryServiceForUserCompleted(this, new disableBlackBerryServiceForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,12 +193,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in y.
+        /// Raises the event disableBlackBerryServiceForUsersCompleted.
         /// </summary>
         private void OndisableBlackBerryServiceForUsersOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.disableBlackBerryServiceForUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new disableBlackBerryServiceForUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disableBlackBerryServiceForUsersCompleted(this, new disableBlackBerryServiceForUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,12 +244,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in z.
+        /// Raises the event disableBlackBerryUserAndDeleteUserCompleted.
         /// </summary>
         private void OndisableBlackBerryUserAndDeleteUserOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.disableBlackBerryUserAndDeleteUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new disableBlackBerryUserAndDeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disableBlackBerryUserAndDeleteUserCompleted(this, new disableBlackBerryUserAndDeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,12 +292,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in aa.
+        /// Raises the event findCapabilityDefinitionsCompleted.
         /// </summary>
         private void OnfindCapabilityDefinitionsOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.findCapabilityDefinitionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new findCapabilityDefinitionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findCapabilityDefinitionsCompleted(this, new findCapabilityDefinitionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,12 +336,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in ab.
+        /// Raises the event findDeviceForUserCompleted.
         /// </summary>
         private void OnfindDeviceForUserOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.findDeviceForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new findDeviceForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findDeviceForUserCompleted(this, new findDeviceForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,12 +380,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in ac.
+        /// Raises the event findGroupsCompleted.
         /// </summary>
         private void OnfindGroupsOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.findGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new findGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findGroupsCompleted(this, new findGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,12 +424,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in ad.
+        /// Raises the event findITPoliciesCompleted.
         /// </summary>
         private void OnfindITPoliciesOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.findITPoliciesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new findITPoliciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findITPoliciesCompleted(this, new findITPoliciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,12 +468,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in ae.
+        /// Raises the event findITPoliciesForGroupCompleted.
         /// </summary>
         private void OnfindITPoliciesForGroupOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.findITPoliciesForGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new findITPoliciesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findITPoliciesForGroupCompleted(this, new findITPoliciesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,12 +512,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in af.
+        /// Raises the event findITPoliciesForUserCompleted.
         /// </summary>
         private void OnfindITPoliciesForUserOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.findITPoliciesForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new findITPoliciesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findITPoliciesForUserCompleted(this, new findITPoliciesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,12 +555,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Raises the completion delegate stored in ag.
+        /// Raises the event findITPolicyTemplateItemsCompleted.
         /// </summary>
         private void OnfindITPolicyTemplateItemsOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.findITPolicyTemplateItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new findITPolicyTemplateItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findITPolicyTemplateItemsCompleted(this, new findITPolicyTemplateItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

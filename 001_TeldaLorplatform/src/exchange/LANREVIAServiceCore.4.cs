@@ -7,11 +7,6 @@ namespace TeldaLor.platform.exchange {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="LANREVIACoreBinding", Namespace="http://www.torrora.com/com.torrora.bes.bas.lanrevia")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="proxy_all.XmlSerializers")]
     public partial class LANREVIAServiceCore : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

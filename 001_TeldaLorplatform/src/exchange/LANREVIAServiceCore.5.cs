@@ -34,12 +34,12 @@ namespace TeldaLor.platform.exchange {
         private void OnfindVPNConfigurationsOperationCompleted(object arg) {
             // When this field is null nothing is raised, and both the result and any Error from
             // the call are dropped without notice.
-            if ((this.au != null)) {
+            if ((this.findVPNConfigurationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the typed result when Error is set or Cancelled is true throws, so handlers must
                 // check those first.
-                this.au(this, new findVPNConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findVPNConfigurationsCompleted(this, new findVPNConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,13 +100,13 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// The event is raised only when av is non-null. Otherwise the outcome, including any
+        /// The event is raised only when findWLANConfigurationsCompleted is non-null. Otherwise the outcome, including any
         /// error, is discarded.
         /// </summary>
         private void OnfindWLANConfigurationsOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.findWLANConfigurationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new findWLANConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findWLANConfigurationsCompleted(this, new findWLANConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -157,12 +157,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Nothing happens when aw is null, so errors from the call are lost as well.
+        /// Nothing happens when getGroupCompleted is null, so errors from the call are lost as well.
         /// </summary>
         private void OngetGroupOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.getGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupCompleted(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,12 +208,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// A null ax silently drops the result and any error.
+        /// A null getUserCompleted silently drops the result and any error.
         /// </summary>
         private void OngetUserOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.getUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserCompleted(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,12 +253,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Without a handler on ay, the outcome is not reported anywhere.
+        /// Without a handler on isKillHandheldPendingCompleted, the outcome is not reported anywhere.
         /// </summary>
         private void OnisKillHandheldPendingOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.isKillHandheldPendingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new isKillHandheldPendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isKillHandheldPendingCompleted(this, new isKillHandheldPendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,12 +302,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// When az is null, a failed wipe request goes unreported.
+        /// When killHandheldCompleted is null, a failed wipe request goes unreported.
         /// </summary>
         private void OnkillHandheldOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.killHandheldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new killHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.killHandheldCompleted(this, new killHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,12 +348,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// A null ba discards the result, including errors.
+        /// A null manualFailoverCompleted discards the result, including errors.
         /// </summary>
         private void OnmanualFailoverOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.manualFailoverCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new manualFailoverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.manualFailoverCompleted(this, new manualFailoverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,12 +393,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Nothing is raised when bb is null.
+        /// Nothing is raised when moveUserCompleted is null.
         /// </summary>
         private void OnmoveUserOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.moveUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new moveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveUserCompleted(this, new moveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,12 +437,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// A null bc drops the outcome.
+        /// A null moveUsersCompleted drops the outcome.
         /// </summary>
         private void OnmoveUsersOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.moveUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new moveUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveUsersCompleted(this, new moveUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,12 +481,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// When bd is null, errors from the call are not seen.
+        /// When removeGroupFromGroupCompleted is null, errors from the call are not seen.
         /// </summary>
         private void OnremoveGroupFromGroupOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.removeGroupFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new removeGroupFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeGroupFromGroupCompleted(this, new removeGroupFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,12 +524,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// A null be discards the result.
+        /// A null removeUserFromGroupCompleted discards the result.
         /// </summary>
         private void OnremoveUserFromGroupOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.removeUserFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new removeUserFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeUserFromGroupCompleted(this, new removeUserFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,12 +567,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Without a handler on bf the outcome is dropped.
+        /// Without a handler on removeUsersFromGroupCompleted the outcome is dropped.
         /// </summary>
         private void OnremoveUsersFromGroupOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.removeUsersFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new removeUsersFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeUsersFromGroupCompleted(this, new removeUsersFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -611,12 +611,12 @@ namespace TeldaLor.platform.exchange {
         }
         
         /// <summary>
-        /// Completion is ignored when bg is null.
+        /// Completion is ignored when resendPeerToPeerKeyToUserCompleted is null.
         /// </summary>
         private void OnresendPeerToPeerKeyToUserOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.resendPeerToPeerKeyToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new resendPeerToPeerKeyToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendPeerToPeerKeyToUserCompleted(this, new resendPeerToPeerKeyToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -31,12 +31,12 @@ namespace TeldaLor.platform.exchange {
         private void OnresendPeerToPeerKeyToUsersOperationCompleted(object arg) {
             // When the field is null, nothing is raised and the outcome of the call is dropped.
             // That includes any error, so a caller that never subscribes will not see failures.
-            if ((this.bh != null)) {
+            if ((this.resendPeerToPeerKeyToUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error and cancelled flag are copied into the arguments instead of being
                 // thrown here, because an exception on the posted callback would not reach the
                 // code that started the call.
-                this.bh(this, new resendPeerToPeerKeyToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendPeerToPeerKeyToUsersCompleted(this, new resendPeerToPeerKeyToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace TeldaLor.platform.exchange {
         /// </summary>
         private void OnresendReconciledApplicationsToUserOperationCompleted(object arg) {
             // When the field is null, the completion is silently ignored.
-            if ((this.bi != null)) {
+            if ((this.resendReconciledApplicationsToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new resendReconciledApplicationsToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendReconciledApplicationsToUserCompleted(this, new resendReconciledApplicationsToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace TeldaLor.platform.exchange {
         /// </summary>
         private void OnresendServiceBookToUserOperationCompleted(object arg) {
             // With no handler attached, the result and any error are discarded.
-            if ((this.bj != null)) {
+            if ((this.resendServiceBookToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new resendServiceBookToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendServiceBookToUserCompleted(this, new resendServiceBookToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <remarks/>
@@ -211,9 +211,9 @@ namespace TeldaLor.platform.exchange {
         /// </summary>
         private void OnresendServiceBookToUsersOperationCompleted(object arg) {
             // When the field is null, the completion is dropped.
-            if ((this.bk != null)) {
+            if ((this.resendServiceBookToUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new resendServiceBookToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendServiceBookToUsersCompleted(this, new resendServiceBookToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace TeldaLor.platform.exchange {
         /// </summary>
         private void OnsendMessageToUserOperationCompleted(object arg) {
             // When the field is null, errors from the send are not reported anywhere.
-            if ((this.bl != null)) {
+            if ((this.sendMessageToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new sendMessageToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMessageToUserCompleted(this, new sendMessageToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace TeldaLor.platform.exchange {
         /// The error and cancelled flag are passed through, not thrown.
         /// </summary>
         private void OnsendMessageToUsersOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.sendMessageToUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new sendMessageToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMessageToUsersCompleted(this, new sendMessageToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace TeldaLor.platform.exchange {
         /// Receives the outcome on the caller's synchronization context.
         /// </summary>
         private void OnsetDeviceOwnerInfoOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.setDeviceOwnerInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new setDeviceOwnerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDeviceOwnerInfoCompleted(this, new setDeviceOwnerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace TeldaLor.platform.exchange {
         /// Runs once for each finished call, including failed and cancelled calls.
         /// </summary>
         private void OnsetDevicePasswordOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.setDevicePasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new setDevicePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDevicePasswordCompleted(this, new setDevicePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace TeldaLor.platform.exchange {
         /// Receives the completion on the caller's synchronization context.
         /// </summary>
         private void OnsetGroupOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.setGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new setGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setGroupCompleted(this, new setGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -521,9 +521,9 @@ namespace TeldaLor.platform.exchange {
         /// The error and cancelled flag are forwarded in the completion arguments.
         /// </summary>
         private void OnsetUserOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.setUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new setUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUserCompleted(this, new setUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,9 +572,9 @@ namespace TeldaLor.platform.exchange {
         /// exception.
         /// </summary>
         private void OntestOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.testCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new testCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testCompleted(this, new testCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -621,9 +621,9 @@ namespace TeldaLor.platform.exchange {
         /// Runs on the caller's synchronization context once the call ends.
         /// </summary>
         private void OnunassignVPNConfigurationFromUserOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.unassignVPNConfigurationFromUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new unassignVPNConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unassignVPNConfigurationFromUserCompleted(this, new unassignVPNConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -670,9 +670,9 @@ namespace TeldaLor.platform.exchange {
         /// Runs on the caller's synchronization context once the call ends.
         /// </summary>
         private void OnunassignWLANConfigurationFromUserOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.unassignWLANConfigurationFromUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new unassignWLANConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unassignWLANConfigurationFromUserCompleted(this, new unassignWLANConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
