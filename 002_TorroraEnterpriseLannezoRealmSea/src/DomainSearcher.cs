@@ -393,6 +393,7 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchLib
                 GetUserResult ret = new GetUserResult(getUserResponse.returnValue.user, locale);
                 ret.Domain = Name;
                 ret.BasHostName = HostName; 
+                ret.BasPort = Port;
 
                 TeldaLor.platform.exchange.findDeviceForUser findDeviceRequest = new TeldaLor.platform.exchange.findDeviceForUser();
 
