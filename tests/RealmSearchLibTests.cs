@@ -59,8 +59,12 @@ namespace Program.Tests
 		[Fact]
 		public void GetSupportedAuthTypesKeepsTheTypesEveryServerOffers()
 		{
-			Assert.Equal(new[] { AuthType.ActiveDirectory, AuthType.Bas, AuthType.DominoMailbox },
-				new DomainSearcherCollection(realm.Domains).GetSupportedAuthTypes());
+			DomainSearcherCollection searchers = new DomainSearcherCollection(realm.Domains);
+			Assert.Equal(new[] { AuthType.ActiveDirectory, AuthType.Bas, AuthType.DominoMailbox, AuthType.GroupWiseMailbox }, searchers.GetSupportedAuthTypes());
+			Assert.False(searchers.HasErrors);
+			searchers.Add(DomainSearcherFactory.CreateDomainSearcher("Closed", "localhost", 8449));
+			Assert.Empty(searchers.GetSupportedAuthTypes());
+			Assert.NotNull(searchers["Closed"].LastError);
 		}
 
 		[Theory]

@@ -34,7 +34,7 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchLib
 
                 valid = true;
             }
-            catch (System.Runtime.InteropServices.COMException )
+            catch (System.Exception e) when (e is System.Runtime.InteropServices.COMException || e.GetType().FullName == "Novell.Directory.Ldap.LdapException")
             {
                 valid = false;
             }

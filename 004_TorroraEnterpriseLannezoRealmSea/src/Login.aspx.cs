@@ -38,10 +38,10 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchPortal {
                     DropDownListAuthType.Items.Add(new ListItem(AuthTypeStrings.GetString(authType), authType.ToString()));
                 }
 
-                // The domain box is shown only when standard accounts are supported, which is then
+                // The domain box is shown only when Active Directory accounts are supported, which is then
                 // preselected with the configured default domain.
-                if (atis.Contains(AuthType.StdAccount)) {
-                    DropDownListAuthType.SelectedValue = AuthType.StdAccount.ToString();
+                if (atis.Contains(AuthType.ActiveDirectory)) {
+                    DropDownListAuthType.SelectedValue = AuthType.ActiveDirectory.ToString();
                     TextBoxDomain.Text = ConfigurationManager.AppSettings["defaultLoginDomain"];
                 } else {
                     TextBoxDomain.Visible = false;
@@ -79,7 +79,7 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchPortal {
             if (domains.SetupAuthentication(authType, userName, password, logOnDomain, rs.Validate) > 0) {
 
                 string loginName = userName;
-                if (authType == AuthType.StdAccount && !string.IsNullOrEmpty(logOnDomain)) {
+                if (authType == AuthType.ActiveDirectory && !string.IsNullOrEmpty(logOnDomain)) {
                     loginName = loginName.Insert(0, logOnDomain + "\\");
                 }
 
@@ -105,7 +105,7 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchPortal {
 
 
         protected void DropDownListAuthType_SelectedIndexChanged(object sender, EventArgs e) {
-            if (DropDownListAuthType.SelectedValue == AuthType.StdAccount.ToString()) {
+            if (DropDownListAuthType.SelectedValue == AuthType.ActiveDirectory.ToString()) {
                 TextBoxDomain.Visible = true;
                 LabelDomain.Visible = true;
             } else {

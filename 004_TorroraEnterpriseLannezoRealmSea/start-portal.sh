@@ -1,0 +1,21 @@
+#!/bin/bash
+# Builds and starts RealmSearchPortal on http://127.0.0.1:8080/ with all it needs: the two BAS
+# stand-ins, the directory stand-in, mono-fastcgi-server4 on 127.0.0.1:9000 and nginx in front.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build Program.sln
+bash stubs/start-bas.sh
+bash stubs/start-ldap.sh
+SITE=$PWD/004_TorroraEnterpriseLannezoRealmSea/src
+RUN=/tmp/realmsearchportal
+mkdir -p $RUN
+pkill -f "fastcgi-mono-server4.exe /applications=/:$SITE" || true
+if [ -f $RUN/nginx.pid ]; then kill "$(cat $RUN/nginx.pid)" 2>/dev/null || true; sleep 0.5; fi
+sed "s#@RUN@#$RUN#g; s#@SITE@#$SITE#g" 004_TorroraEnterpriseLannezoRealmSea/nginx.conf > $RUN/nginx.conf
+MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:$SITE /socket=tcp:127.0.0.1:9000 > $RUN/fastcgi.log 2>&1 &
+nginx -c $RUN/nginx.conf
+for i in $(seq 100); do
+    curl -sf -o /dev/null http://127.0.0.1:8080/Login.aspx && break
+    sleep 0.3
+done
+echo "RealmSearchPortal on http://127.0.0.1:8080/Login.aspx"
