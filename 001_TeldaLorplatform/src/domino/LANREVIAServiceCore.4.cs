@@ -27,14 +27,14 @@ namespace TeldaLor.platform.domino {
         /// to the callback.
         /// </summary>
         private void OndetachSoftwareConfigurationFromGroupOperationCompleted(object arg) {
-            // When dn is null the result is dropped without notice, including any Error. Callers
-            // of the Async overloads only see failures if dn is set before the call completes.
-            if ((this.dn != null)) {
+            // When detachSoftwareConfigurationFromGroupCompleted is null the result is dropped without notice, including any Error. Callers
+            // of the Async overloads only see failures if detachSoftwareConfigurationFromGroupCompleted is set before the call completes.
+            if ((this.detachSoftwareConfigurationFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array, Error, Cancelled flag and caller's userState are passed
                 // on unchanged. The typed args class reads the response from Results, so a failed
                 // call must be checked through Error first.
-                this.dn(this, new detachSoftwareConfigurationFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.detachSoftwareConfigurationFromGroupCompleted(this, new detachSoftwareConfigurationFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -103,12 +103,12 @@ namespace TeldaLor.platform.domino {
         /// This completes asynchronous calls of detachSoftwareConfigurationFromUser.
         /// </summary>
         private void OndetachSoftwareConfigurationFromUserOperationCompleted(object arg) {
-            // If dp is null here, the completion of this operation is discarded, errors included.
-            if ((this.dp != null)) {
+            // If detachSoftwareConfigurationFromUserCompleted is null here, the completion of this operation is discarded, errors included.
+            if ((this.detachSoftwareConfigurationFromUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Error, Cancelled and UserState values are passed on exactly as the protocol
                 // reported them.
-                this.dp(this, new detachSoftwareConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.detachSoftwareConfigurationFromUserCompleted(this, new detachSoftwareConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,12 +159,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is raised through dq only, and nothing is reported when dq is null.
+        /// This is raised through disableBlackBerryServiceForUserCompleted only, and nothing is reported when disableBlackBerryServiceForUserCompleted is null.
         /// </summary>
         private void OndisableBlackBerryServiceForUserOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.disableBlackBerryServiceForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new disableBlackBerryServiceForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disableBlackBerryServiceForUserCompleted(this, new disableBlackBerryServiceForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,12 +208,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through dr only, and the completion is lost when dr is null.
+        /// This is reported through disableBlackBerryServiceForUsersCompleted only, and the completion is lost when disableBlackBerryServiceForUsersCompleted is null.
         /// </summary>
         private void OndisableBlackBerryServiceForUsersOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.disableBlackBerryServiceForUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new disableBlackBerryServiceForUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disableBlackBerryServiceForUsersCompleted(this, new disableBlackBerryServiceForUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,12 +257,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through ds, and nothing is reported when ds is null.
+        /// This is reported through disableBlackBerryUserAndDeleteUserCompleted, and nothing is reported when disableBlackBerryUserAndDeleteUserCompleted is null.
         /// </summary>
         private void OndisableBlackBerryUserAndDeleteUserOperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.disableBlackBerryUserAndDeleteUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new disableBlackBerryUserAndDeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disableBlackBerryUserAndDeleteUserCompleted(this, new disableBlackBerryUserAndDeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,12 +305,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through dt, and nothing is reported when dt is null.
+        /// This is reported through findCapabilityDefinitionsCompleted, and nothing is reported when findCapabilityDefinitionsCompleted is null.
         /// </summary>
         private void OnfindCapabilityDefinitionsOperationCompleted(object arg) {
-            if ((this.dt != null)) {
+            if ((this.findCapabilityDefinitionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new findCapabilityDefinitionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findCapabilityDefinitionsCompleted(this, new findCapabilityDefinitionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,12 +353,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through du, and nothing is reported when du is null.
+        /// This is reported through findDeviceForUserCompleted, and nothing is reported when findDeviceForUserCompleted is null.
         /// </summary>
         private void OnfindDeviceForUserOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.findDeviceForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new findDeviceForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findDeviceForUserCompleted(this, new findDeviceForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,12 +399,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through dv, and nothing is reported when dv is null.
+        /// This is reported through findGroupsCompleted, and nothing is reported when findGroupsCompleted is null.
         /// </summary>
         private void OnfindGroupsOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.findGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new findGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findGroupsCompleted(this, new findGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,12 +443,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through dw, and nothing is reported when dw is null.
+        /// This is reported through findITPoliciesCompleted, and nothing is reported when findITPoliciesCompleted is null.
         /// </summary>
         private void OnfindITPoliciesOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.findITPoliciesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new findITPoliciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findITPoliciesCompleted(this, new findITPoliciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,12 +486,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through dx, and nothing is reported when dx is null.
+        /// This is reported through findITPoliciesForGroupCompleted, and nothing is reported when findITPoliciesForGroupCompleted is null.
         /// </summary>
         private void OnfindITPoliciesForGroupOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.findITPoliciesForGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new findITPoliciesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findITPoliciesForGroupCompleted(this, new findITPoliciesForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,12 +529,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through dy, and nothing is reported when dy is null.
+        /// This is reported through findITPoliciesForUserCompleted, and nothing is reported when findITPoliciesForUserCompleted is null.
         /// </summary>
         private void OnfindITPoliciesForUserOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.findITPoliciesForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new findITPoliciesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findITPoliciesForUserCompleted(this, new findITPoliciesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,12 +576,12 @@ namespace TeldaLor.platform.domino {
         }
         
         /// <summary>
-        /// This is reported through dz, and nothing is reported when dz is null.
+        /// This is reported through findITPolicyTemplateItemsCompleted, and nothing is reported when findITPolicyTemplateItemsCompleted is null.
         /// </summary>
         private void OnfindITPolicyTemplateItemsOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.findITPolicyTemplateItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new findITPolicyTemplateItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findITPolicyTemplateItemsCompleted(this, new findITPolicyTemplateItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

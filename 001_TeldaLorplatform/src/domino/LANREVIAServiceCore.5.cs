@@ -76,12 +76,12 @@ namespace TeldaLor.platform.domino {
         /// cast to that type depends on this being the only way the method is reached.
         /// </summary>
         private void OnfindReconciledApplicationsForUserOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.findReconciledApplicationsForUserCompleted != null)) {
                 // Results is meaningful only when Error is null and Cancelled is false. All four
                 // values are handed on as they are, so the typed event args decide what to do with
                 // a failed call.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new findReconciledApplicationsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findReconciledApplicationsForUserCompleted(this, new findReconciledApplicationsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -132,11 +132,11 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindResolvedUserCapabilitiesOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.findResolvedUserCapabilitiesCompleted != null)) {
                 // Error, Cancelled and UserState are passed on together with Results, which is
                 // only valid when the call succeeded.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new findResolvedUserCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findResolvedUserCapabilitiesCompleted(this, new findResolvedUserCapabilitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -182,10 +182,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindRolesOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.findRolesCompleted != null)) {
                 // The cast relies on the base class always posting InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new findRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findRolesCompleted(this, new findRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindServerByHostNameOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.findServerByHostNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new findServerByHostNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findServerByHostNameCompleted(this, new findServerByHostNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindServiceInstancesByServerOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.findServiceInstancesByServerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new findServiceInstancesByServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findServiceInstancesByServerCompleted(this, new findServiceInstancesByServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindServiceInstancesByServiceOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.findServiceInstancesByServiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new findServiceInstancesByServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findServiceInstancesByServiceCompleted(this, new findServiceInstancesByServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindServicesOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.findServicesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new findServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findServicesCompleted(this, new findServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindSoftwareConfigurationApplicationsOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.findSoftwareConfigurationApplicationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new findSoftwareConfigurationApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findSoftwareConfigurationApplicationsCompleted(this, new findSoftwareConfigurationApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindSoftwareConfigurationsOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.findSoftwareConfigurationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new findSoftwareConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findSoftwareConfigurationsCompleted(this, new findSoftwareConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,9 +520,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindSoftwareConfigurationsForGroupOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.findSoftwareConfigurationsForGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new findSoftwareConfigurationsForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findSoftwareConfigurationsForGroupCompleted(this, new findSoftwareConfigurationsForGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,9 +567,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindSoftwareConfigurationsForUserOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.findSoftwareConfigurationsForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new findSoftwareConfigurationsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findSoftwareConfigurationsForUserCompleted(this, new findSoftwareConfigurationsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -615,10 +615,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnfindUsersOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.findUsersCompleted != null)) {
                 // Results is valid only when Error is null and the call was not cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new findUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findUsersCompleted(this, new findUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

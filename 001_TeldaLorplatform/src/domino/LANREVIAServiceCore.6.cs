@@ -74,11 +74,11 @@ namespace TeldaLor.platform.domino {
         /// </summary>
         private void OnfindVPNConfigurationsOperationCompleted(object arg) {
             // When this field is null, the finished call's result and error are dropped silently.
-            if ((this.em != null)) {
+            if ((this.findVPNConfigurationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are handed on unchanged, so the caller
                 // has to check Error and Cancelled before reading the result.
-                this.em(this, new findVPNConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findVPNConfigurationsCompleted(this, new findVPNConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,9 +138,9 @@ namespace TeldaLor.platform.domino {
         /// </summary>
         private void OnfindWLANConfigurationsOperationCompleted(object arg) {
             // When this field is null, the call's outcome is discarded.
-            if ((this.en != null)) {
+            if ((this.findWLANConfigurationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new findWLANConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findWLANConfigurationsCompleted(this, new findWLANConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace TeldaLor.platform.domino {
         /// ordering between calls.
         /// </summary>
         private void OngetGroupOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.getGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupCompleted(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace TeldaLor.platform.domino {
         /// Cancelled calls also arrive here, with Cancelled set.
         /// </summary>
         private void OngetUserOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.getUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserCompleted(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnisKillHandheldPendingOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.isKillHandheldPendingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new isKillHandheldPendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isKillHandheldPendingCompleted(this, new isKillHandheldPendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace TeldaLor.platform.domino {
         /// sent.
         /// </summary>
         private void OnkillHandheldOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.killHandheldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new killHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.killHandheldCompleted(this, new killHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace TeldaLor.platform.domino {
         /// call.
         /// </summary>
         private void OnmanualFailoverOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.manualFailoverCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new manualFailoverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.manualFailoverCompleted(this, new manualFailoverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace TeldaLor.platform.domino {
         /// happened.
         /// </summary>
         private void OnmoveUserOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.moveUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new moveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveUserCompleted(this, new moveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace TeldaLor.platform.domino {
         /// The whole batch completes as one event.
         /// </summary>
         private void OnmoveUsersOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.moveUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new moveUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveUsersCompleted(this, new moveUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace TeldaLor.platform.domino {
         /// When this field is null, the outcome is discarded.
         /// </summary>
         private void OnremoveGroupFromGroupOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.removeGroupFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new removeGroupFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeGroupFromGroupCompleted(this, new removeGroupFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnremoveUserFromGroupOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.removeUserFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new removeUserFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeUserFromGroupCompleted(this, new removeUserFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -621,9 +621,9 @@ namespace TeldaLor.platform.domino {
         /// Completion is reported once for the whole batch.
         /// </summary>
         private void OnremoveUsersFromGroupOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.removeUsersFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new removeUsersFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeUsersFromGroupCompleted(this, new removeUsersFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -669,9 +669,9 @@ namespace TeldaLor.platform.domino {
         /// When this field is null, the outcome of the resend is not reported.
         /// </summary>
         private void OnresendPeerToPeerKeyToUserOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.resendPeerToPeerKeyToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new resendPeerToPeerKeyToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendPeerToPeerKeyToUserCompleted(this, new resendPeerToPeerKeyToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -66,18 +66,18 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnresendPeerToPeerKeyToUsersOperationCompleted(object arg) {
-            // The handler is read straight from the ez field, so the check and the call are not
-            // atomic. If another thread clears ez in between, the call can throw. When no handler
+            // The handler is read straight from the resendPeerToPeerKeyToUsersCompleted event, so the check and the call are not
+            // atomic. If another thread clears resendPeerToPeerKeyToUsersCompleted in between, the call can throw. When no handler
             // is attached, the completion is dropped without notice, and so is any error it
             // carries.
-            if ((this.ez != null)) {
+            if ((this.resendPeerToPeerKeyToUsersCompleted != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs here, so this cast holds
                 // for every callback that the async overload below sets up.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. A handler must
                 // look at Error and Cancelled before it reads the typed result, because Results is
                 // not usable when the call failed.
-                this.ez(this, new resendPeerToPeerKeyToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendPeerToPeerKeyToUsersCompleted(this, new resendPeerToPeerKeyToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,12 +122,12 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnresendReconciledApplicationsToUserOperationCompleted(object arg) {
-            // The fa field is the handler for this operation's completion. It has the same
+            // The resendReconciledApplicationsToUserCompleted event is the handler for this operation's completion. It has the same
             // unguarded read-then-call as the other completion methods, so a handler removed from
             // another thread can race with this check.
-            if ((this.fa != null)) {
+            if ((this.resendReconciledApplicationsToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new resendReconciledApplicationsToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendReconciledApplicationsToUserCompleted(this, new resendReconciledApplicationsToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,11 +169,11 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnresendServiceBookToUserOperationCompleted(object arg) {
-            // The fb field receives completions for the single-user service book resend. With no
+            // The resendServiceBookToUserCompleted event receives completions for the single-user service book resend. With no
             // handler attached, both the result and the error are dropped.
-            if ((this.fb != null)) {
+            if ((this.resendServiceBookToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new resendServiceBookToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendServiceBookToUserCompleted(this, new resendServiceBookToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,10 +216,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnresendServiceBookToUsersOperationCompleted(object arg) {
-            // The fc field handles completions of the multi-user service book resend.
-            if ((this.fc != null)) {
+            // The resendServiceBookToUsersCompleted event handles completions of the multi-user service book resend.
+            if ((this.resendServiceBookToUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new resendServiceBookToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendServiceBookToUsersCompleted(this, new resendServiceBookToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,11 +259,11 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnsendMessageToUserOperationCompleted(object arg) {
-            // The fd field handles completions of sendMessageToUser. The handler runs on the
+            // The sendMessageToUserCompleted event handles completions of sendMessageToUser. The handler runs on the
             // context that was captured when sendMessageToUserAsync was called.
-            if ((this.fd != null)) {
+            if ((this.sendMessageToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fd(this, new sendMessageToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMessageToUserCompleted(this, new sendMessageToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,10 +303,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnsendMessageToUsersOperationCompleted(object arg) {
-            // The fe field handles completions of sendMessageToUsers.
-            if ((this.fe != null)) {
+            // The sendMessageToUsersCompleted event handles completions of sendMessageToUsers.
+            if ((this.sendMessageToUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fe(this, new sendMessageToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMessageToUsersCompleted(this, new sendMessageToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,10 +346,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnsetDeviceOwnerInfoOperationCompleted(object arg) {
-            // The ff field handles completions of setDeviceOwnerInfo.
-            if ((this.ff != null)) {
+            // The setDeviceOwnerInfoCompleted event handles completions of setDeviceOwnerInfo.
+            if ((this.setDeviceOwnerInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new setDeviceOwnerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDeviceOwnerInfoCompleted(this, new setDeviceOwnerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,11 +391,11 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnsetDevicePasswordOperationCompleted(object arg) {
-            // The fg field handles completions of setDevicePassword. Any error from the server
+            // The setDevicePasswordCompleted event handles completions of setDevicePassword. Any error from the server
             // reaches the handler only through the Error property of the event args.
-            if ((this.fg != null)) {
+            if ((this.setDevicePasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new setDevicePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDevicePasswordCompleted(this, new setDevicePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,10 +435,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnsetGroupOperationCompleted(object arg) {
-            // The fh field handles completions of setGroup.
-            if ((this.fh != null)) {
+            // The setGroupCompleted event handles completions of setGroup.
+            if ((this.setGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new setGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setGroupCompleted(this, new setGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,10 +478,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnsetUserOperationCompleted(object arg) {
-            // The fi field handles completions of setUser.
-            if ((this.fi != null)) {
+            // The setUserCompleted event handles completions of setUser.
+            if ((this.setUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new setUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUserCompleted(this, new setUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -523,10 +523,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OntestOperationCompleted(object arg) {
-            // The fj field handles completions of test.
-            if ((this.fj != null)) {
+            // The testCompleted event handles completions of test.
+            if ((this.testCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new testCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testCompleted(this, new testCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,10 +566,10 @@ namespace TeldaLor.platform.domino {
         }
         
         private void OnunassignVPNConfigurationFromUserOperationCompleted(object arg) {
-            // The fk field handles completions of unassignVPNConfigurationFromUser.
-            if ((this.fk != null)) {
+            // The unassignVPNConfigurationFromUserCompleted event handles completions of unassignVPNConfigurationFromUser.
+            if ((this.unassignVPNConfigurationFromUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new unassignVPNConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unassignVPNConfigurationFromUserCompleted(this, new unassignVPNConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -582,6 +582,54 @@ namespace TeldaLor.platform.domino {
             object[] results = this.Invoke("unassignWLANConfigurationFromUser", new object[] {
                         unassignWLANConfigurationFromUser1});
             return ((unassignWLANConfigurationFromUserResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginunassignWLANConfigurationFromUser(unassignWLANConfigurationFromUser unassignWLANConfigurationFromUser1, System.AsyncCallback callback, object asyncState) {
+            // The result is collected through the matching End method.
+            return this.BeginInvoke("unassignWLANConfigurationFromUser", new object[] {
+                        unassignWLANConfigurationFromUser1}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public unassignWLANConfigurationFromUserResponse EndunassignWLANConfigurationFromUser(System.IAsyncResult asyncResult) {
+            // Rethrows any fault from the service.
+            object[] results = this.EndInvoke(asyncResult);
+            return ((unassignWLANConfigurationFromUserResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void unassignWLANConfigurationFromUserAsync(unassignWLANConfigurationFromUser unassignWLANConfigurationFromUser1) {
+            this.unassignWLANConfigurationFromUserAsync(unassignWLANConfigurationFromUser1, null);
+        }
+        
+        /// <remarks/>
+        public void unassignWLANConfigurationFromUserAsync(unassignWLANConfigurationFromUser unassignWLANConfigurationFromUser1, object userState) {
+            // The callback is cached on first use.
+            if ((this.unassignWLANConfigurationFromUserOperationCompleted == null)) {
+                this.unassignWLANConfigurationFromUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnunassignWLANConfigurationFromUserOperationCompleted);
+            }
+            this.InvokeAsync("unassignWLANConfigurationFromUser", new object[] {
+                        unassignWLANConfigurationFromUser1}, this.unassignWLANConfigurationFromUserOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Runs on the caller's synchronization context once the call ends.
+        /// </summary>
+        private void OnunassignWLANConfigurationFromUserOperationCompleted(object arg) {
+            if ((this.unassignWLANConfigurationFromUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.unassignWLANConfigurationFromUserCompleted(this, new unassignWLANConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            // Cancels only the pending asynchronous call started with this same user state. Calls
+            // started with the overloads that pass a null user state cannot be picked out this
+            // way. A cancelled call still reaches its completion handler, with the cancelled flag
+            // set.
+            base.CancelAsync(userState);
         }
     }
 }

@@ -6,11 +6,6 @@ namespace TeldaLor.platform.groupwise {
     using System.Web.Services;
     using System.ComponentModel;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="LANREVIACoreBinding", Namespace="http://www.torrora.com/com.torrora.bes.bas.lanrevia")]
-    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="proxy_all.XmlSerializers")]
     public partial class LANREVIAServiceCore : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("addGroupToGroupResponse", Namespace="http://www.torrora.com/com.torrora.bes.bas.lanrevia")]
@@ -316,48 +311,5 @@ namespace TeldaLor.platform.groupwise {
             return ((attachSoftwareConfigurationToUserResponse)(results[0]));
         }
         
-        public event isKillHandheldPendingCompletedEventHandler isKillHandheldPendingCompleted;
-        
-        public event killHandheldCompletedEventHandler killHandheldCompleted;
-        
-        public event manualFailoverCompletedEventHandler manualFailoverCompleted;
-        
-        public event moveUserCompletedEventHandler moveUserCompleted;
-        
-        public event moveUsersCompletedEventHandler moveUsersCompleted;
-        
-        public event removeGroupFromGroupCompletedEventHandler removeGroupFromGroupCompleted;
-        
-        public event removeUserFromGroupCompletedEventHandler removeUserFromGroupCompleted;
-        
-        public event removeUsersFromGroupCompletedEventHandler removeUsersFromGroupCompleted;
-        
-        public event resendPeerToPeerKeyToUserCompletedEventHandler resendPeerToPeerKeyToUserCompleted;
-        
-        public event resendPeerToPeerKeyToUsersCompletedEventHandler resendPeerToPeerKeyToUsersCompleted;
-        
-        public event resendReconciledApplicationsToUserCompletedEventHandler resendReconciledApplicationsToUserCompleted;
-        
-        public event resendServiceBookToUserCompletedEventHandler resendServiceBookToUserCompleted;
-        
-        public event resendServiceBookToUsersCompletedEventHandler resendServiceBookToUsersCompleted;
-        
-        public event sendMessageToUserCompletedEventHandler sendMessageToUserCompleted;
-        
-        public event sendMessageToUsersCompletedEventHandler sendMessageToUsersCompleted;
-        
-        public event setDeviceOwnerInfoCompletedEventHandler setDeviceOwnerInfoCompleted;
-        
-        public event setDevicePasswordCompletedEventHandler setDevicePasswordCompleted;
-        
-        public event setGroupCompletedEventHandler setGroupCompleted;
-        
-        public event setUserCompletedEventHandler setUserCompleted;
-        
-        public event testCompletedEventHandler testCompleted;
-        
-        public event unassignVPNConfigurationFromUserCompletedEventHandler unassignVPNConfigurationFromUserCompleted;
-        
-        public event unassignWLANConfigurationFromUserCompletedEventHandler unassignWLANConfigurationFromUserCompleted;
     }
 }

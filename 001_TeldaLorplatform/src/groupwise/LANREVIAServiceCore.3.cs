@@ -52,15 +52,15 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// When gs is null, the outcome is dropped. A fault in invokeArgs.Error is not rethrown
+        /// When attachSoftwareConfigurationToUserCompleted is null, the outcome is dropped. A fault in invokeArgs.Error is not rethrown
         /// anywhere, so the caller never sees a failed call.
         /// </summary>
         private void OnattachSoftwareConfigurationToUserOperationCompleted(object arg) {
-            if ((this.gs != null)) {
+            if ((this.attachSoftwareConfigurationToUserCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by InvokeAsync.
                 // Results is only safe to read when Error is null and Cancelled is false.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gs(this, new attachSoftwareConfigurationToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.attachSoftwareConfigurationToUserCompleted(this, new attachSoftwareConfigurationToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,12 +117,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// Without gt, the result of the cancel request, including any error, goes unreported.
+        /// Without cancelKillHandheldCompleted, the result of the cancel request, including any error, goes unreported.
         /// </summary>
         private void OncancelKillHandheldOperationCompleted(object arg) {
-            if ((this.gt != null)) {
+            if ((this.cancelKillHandheldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gt(this, new cancelKillHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelKillHandheldCompleted(this, new cancelKillHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,13 +173,13 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// Forwards Results, Error, Cancelled and UserState unchanged. Nothing is raised when gu is
+        /// Forwards Results, Error, Cancelled and UserState unchanged. Nothing is raised when createADAuthenticatedAdministratorUserCompleted is
         /// null.
         /// </summary>
         private void OncreateADAuthenticatedAdministratorUserOperationCompleted(object arg) {
-            if ((this.gu != null)) {
+            if ((this.createADAuthenticatedAdministratorUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gu(this, new createADAuthenticatedAdministratorUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createADAuthenticatedAdministratorUserCompleted(this, new createADAuthenticatedAdministratorUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,12 +229,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// A failure reaches callers only through gv, so when gv is null the outcome is lost.
+        /// A failure reaches callers only through createBASAuthenticatedAdministratorUserCompleted, so when createBASAuthenticatedAdministratorUserCompleted is null the outcome is lost.
         /// </summary>
         private void OncreateBASAuthenticatedAdministratorUserOperationCompleted(object arg) {
-            if ((this.gv != null)) {
+            if ((this.createBASAuthenticatedAdministratorUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gv(this, new createBASAuthenticatedAdministratorUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createBASAuthenticatedAdministratorUserCompleted(this, new createBASAuthenticatedAdministratorUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace TeldaLor.platform.groupwise {
         /// began.
         /// </summary>
         private void OncreateGroupOperationCompleted(object arg) {
-            if ((this.gw != null)) {
+            if ((this.createGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gw(this, new createGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createGroupCompleted(this, new createGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,12 +340,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// With gx null, a failed creation is never reported.
+        /// With createUserCompleted null, a failed creation is never reported.
         /// </summary>
         private void OncreateUserOperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.createUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new createUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUserCompleted(this, new createUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,12 +391,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// Nothing is raised when gy is null, and the batch result is then discarded.
+        /// Nothing is raised when createUsersCompleted is null, and the batch result is then discarded.
         /// </summary>
         private void OncreateUsersOperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.createUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new createUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUsersCompleted(this, new createUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,12 +441,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// When gz is null, both the success and failure of the delete are unreported.
+        /// When deleteGroupCompleted is null, both the success and failure of the delete are unreported.
         /// </summary>
         private void OndeleteGroupOperationCompleted(object arg) {
-            if ((this.gz != null)) {
+            if ((this.deleteGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gz(this, new deleteGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteGroupCompleted(this, new deleteGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,12 +491,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// Without ha, the result of the delete never reaches the caller.
+        /// Without deleteUserCompleted, the result of the delete never reaches the caller.
         /// </summary>
         private void OndeleteUserOperationCompleted(object arg) {
-            if ((this.ha != null)) {
+            if ((this.deleteUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ha(this, new deleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserCompleted(this, new deleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,12 +547,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// Nothing is raised when hb is null.
+        /// Nothing is raised when deleteUsersCompleted is null.
         /// </summary>
         private void OndeleteUsersOperationCompleted(object arg) {
-            if ((this.hb != null)) {
+            if ((this.deleteUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new deleteUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUsersCompleted(this, new deleteUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,12 +597,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// With hc null, the outcome is dropped.
+        /// With detachITPolicyFromGroupCompleted null, the outcome is dropped.
         /// </summary>
         private void OndetachITPolicyFromGroupOperationCompleted(object arg) {
-            if ((this.hc != null)) {
+            if ((this.detachITPolicyFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hc(this, new detachITPolicyFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.detachITPolicyFromGroupCompleted(this, new detachITPolicyFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -647,12 +647,12 @@ namespace TeldaLor.platform.groupwise {
         }
         
         /// <summary>
-        /// Nothing is raised when hd is null, including on failure.
+        /// Nothing is raised when detachITPolicyFromUserCompleted is null, including on failure.
         /// </summary>
         private void OndetachITPolicyFromUserOperationCompleted(object arg) {
-            if ((this.hd != null)) {
+            if ((this.detachITPolicyFromUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new detachITPolicyFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.detachITPolicyFromUserCompleted(this, new detachITPolicyFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

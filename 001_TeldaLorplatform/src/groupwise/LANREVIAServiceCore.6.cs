@@ -61,11 +61,11 @@ namespace TeldaLor.platform.groupwise {
         private void OnfindVPNConfigurationsOperationCompleted(object arg) {
             // When the field checked here is null, the completion is dropped, and any Error along
             // with it, so a failed call goes unseen.
-            if ((this.ic != null)) {
+            if ((this.findVPNConfigurationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged. Reading the typed
                 // result after an error or cancellation is up to the args class.
-                this.ic(this, new findVPNConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findVPNConfigurationsCompleted(this, new findVPNConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,10 +119,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnfindWLANConfigurationsOperationCompleted(object arg) {
             // With this field null, the result and any error are discarded.
-            if ((this.ie != null)) {
+            if ((this.findWLANConfigurationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only the fields are repackaged. Errors and cancellation pass through as given.
-                this.ie(this, new findWLANConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findWLANConfigurationsCompleted(this, new findWLANConfigurationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,10 +173,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OngetGroupOperationCompleted(object arg) {
             // If this field is null, nothing observes the outcome, errors included.
-            if ((this.ig != null)) {
+            if ((this.getGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Status fields are copied straight from the base arguments.
-                this.ig(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupCompleted(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,10 +227,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OngetUserOperationCompleted(object arg) {
             // A null field here means the outcome is silently dropped.
-            if ((this.ih != null)) {
+            if ((this.getUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled pass through unchanged.
-                this.ih(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserCompleted(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,10 +281,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnisKillHandheldPendingOperationCompleted(object arg) {
             // With this field null, the result and any error are lost.
-            if ((this.ii != null)) {
+            if ((this.isKillHandheldPendingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Passes the status fields through as given.
-                this.ii(this, new isKillHandheldPendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isKillHandheldPendingCompleted(this, new isKillHandheldPendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,10 +336,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnkillHandheldOperationCompleted(object arg) {
             // If this field is null, a failure of this state-changing call goes unnoticed.
-            if ((this.ij != null)) {
+            if ((this.killHandheldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded unchanged.
-                this.ij(this, new killHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.killHandheldCompleted(this, new killHandheldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,10 +390,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnmanualFailoverOperationCompleted(object arg) {
             // A null field here drops the outcome, errors included.
-            if ((this.ik != null)) {
+            if ((this.manualFailoverCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Status fields are copied as given.
-                this.ik(this, new manualFailoverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.manualFailoverCompleted(this, new manualFailoverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,10 +444,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnmoveUserOperationCompleted(object arg) {
             // When this field is null, the result is discarded.
-            if ((this.il != null)) {
+            if ((this.moveUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled pass through.
-                this.il(this, new moveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveUserCompleted(this, new moveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,10 +498,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnmoveUsersOperationCompleted(object arg) {
             // A null field means no one sees the outcome.
-            if ((this.im != null)) {
+            if ((this.moveUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Status fields are forwarded unchanged.
-                this.im(this, new moveUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveUsersCompleted(this, new moveUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,10 +552,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnremoveGroupFromGroupOperationCompleted(object arg) {
             // With this field null, the result and errors are dropped.
-            if ((this.io != null)) {
+            if ((this.removeGroupFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are copied as given.
-                this.io(this, new removeGroupFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeGroupFromGroupCompleted(this, new removeGroupFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -606,10 +606,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnremoveUserFromGroupOperationCompleted(object arg) {
             // A null field here silently drops the outcome.
-            if ((this.ip != null)) {
+            if ((this.removeUserFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Status fields pass through.
-                this.ip(this, new removeUserFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeUserFromGroupCompleted(this, new removeUserFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -660,10 +660,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnremoveUsersFromGroupOperationCompleted(object arg) {
             // If this field is null, errors go unobserved.
-            if ((this.iq != null)) {
+            if ((this.removeUsersFromGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded unchanged.
-                this.iq(this, new removeUsersFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeUsersFromGroupCompleted(this, new removeUsersFromGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -714,10 +714,10 @@ namespace TeldaLor.platform.groupwise {
         /// </summary>
         private void OnresendPeerToPeerKeyToUserOperationCompleted(object arg) {
             // A null field here discards the result and any error.
-            if ((this.ir != null)) {
+            if ((this.resendPeerToPeerKeyToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Status fields are copied unchanged.
-                this.ir(this, new resendPeerToPeerKeyToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendPeerToPeerKeyToUserCompleted(this, new resendPeerToPeerKeyToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -77,11 +77,11 @@ namespace TeldaLor.platform.groupwise {
         private void OnresendPeerToPeerKeyToUsersOperationCompleted(object arg) {
             // When this member is null, nothing is raised, and the result of the call, including
             // any error it carries, goes unobserved.
-            if ((this.it != null)) {
+            if ((this.resendPeerToPeerKeyToUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged, so a failed call still
                 // completes here. The receiver must check Error before it reads any result.
-                this.it(this, new resendPeerToPeerKeyToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendPeerToPeerKeyToUsersCompleted(this, new resendPeerToPeerKeyToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,9 +127,9 @@ namespace TeldaLor.platform.groupwise {
         
         private void OnresendReconciledApplicationsToUserOperationCompleted(object arg) {
             // If this member is null, the completion, and any error in it, is dropped silently.
-            if ((this.iu != null)) {
+            if ((this.resendReconciledApplicationsToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iu(this, new resendReconciledApplicationsToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendReconciledApplicationsToUserCompleted(this, new resendReconciledApplicationsToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnresendServiceBookToUserOperationCompleted(object arg) {
-            if ((this.iv != null)) {
+            if ((this.resendServiceBookToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iv(this, new resendServiceBookToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendServiceBookToUserCompleted(this, new resendServiceBookToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnresendServiceBookToUsersOperationCompleted(object arg) {
-            if ((this.iw != null)) {
+            if ((this.resendServiceBookToUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iw(this, new resendServiceBookToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resendServiceBookToUsersCompleted(this, new resendServiceBookToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnsendMessageToUserOperationCompleted(object arg) {
-            if ((this.ix != null)) {
+            if ((this.sendMessageToUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ix(this, new sendMessageToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMessageToUserCompleted(this, new sendMessageToUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnsendMessageToUsersOperationCompleted(object arg) {
-            if ((this.iy != null)) {
+            if ((this.sendMessageToUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iy(this, new sendMessageToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMessageToUsersCompleted(this, new sendMessageToUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +328,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnsetDeviceOwnerInfoOperationCompleted(object arg) {
-            if ((this.iz != null)) {
+            if ((this.setDeviceOwnerInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iz(this, new setDeviceOwnerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDeviceOwnerInfoCompleted(this, new setDeviceOwnerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnsetDevicePasswordOperationCompleted(object arg) {
-            if ((this.ja != null)) {
+            if ((this.setDevicePasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ja(this, new setDevicePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDevicePasswordCompleted(this, new setDevicePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnsetGroupOperationCompleted(object arg) {
-            if ((this.jb != null)) {
+            if ((this.setGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jb(this, new setGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setGroupCompleted(this, new setGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnsetUserOperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.setUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jc(this, new setUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUserCompleted(this, new setUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OntestOperationCompleted(object arg) {
-            if ((this.jd != null)) {
+            if ((this.testCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jd(this, new testCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testCompleted(this, new testCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,9 +532,9 @@ namespace TeldaLor.platform.groupwise {
         }
         
         private void OnunassignVPNConfigurationFromUserOperationCompleted(object arg) {
-            if ((this.je != null)) {
+            if ((this.unassignVPNConfigurationFromUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.je(this, new unassignVPNConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unassignVPNConfigurationFromUserCompleted(this, new unassignVPNConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,6 +552,54 @@ namespace TeldaLor.platform.groupwise {
             // The single response part is cast to the declared response type. Faults are thrown
             // from Invoke before this line runs.
             return ((unassignWLANConfigurationFromUserResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginunassignWLANConfigurationFromUser(unassignWLANConfigurationFromUser unassignWLANConfigurationFromUser1, System.AsyncCallback callback, object asyncState) {
+            // The result is collected through the matching End method.
+            return this.BeginInvoke("unassignWLANConfigurationFromUser", new object[] {
+                        unassignWLANConfigurationFromUser1}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public unassignWLANConfigurationFromUserResponse EndunassignWLANConfigurationFromUser(System.IAsyncResult asyncResult) {
+            // Rethrows any fault from the service.
+            object[] results = this.EndInvoke(asyncResult);
+            return ((unassignWLANConfigurationFromUserResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void unassignWLANConfigurationFromUserAsync(unassignWLANConfigurationFromUser unassignWLANConfigurationFromUser1) {
+            this.unassignWLANConfigurationFromUserAsync(unassignWLANConfigurationFromUser1, null);
+        }
+        
+        /// <remarks/>
+        public void unassignWLANConfigurationFromUserAsync(unassignWLANConfigurationFromUser unassignWLANConfigurationFromUser1, object userState) {
+            // The callback is cached on first use.
+            if ((this.unassignWLANConfigurationFromUserOperationCompleted == null)) {
+                this.unassignWLANConfigurationFromUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnunassignWLANConfigurationFromUserOperationCompleted);
+            }
+            this.InvokeAsync("unassignWLANConfigurationFromUser", new object[] {
+                        unassignWLANConfigurationFromUser1}, this.unassignWLANConfigurationFromUserOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// Runs on the caller's synchronization context once the call ends.
+        /// </summary>
+        private void OnunassignWLANConfigurationFromUserOperationCompleted(object arg) {
+            if ((this.unassignWLANConfigurationFromUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.unassignWLANConfigurationFromUserCompleted(this, new unassignWLANConfigurationFromUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            // Cancels only the pending asynchronous call started with this same user state. Calls
+            // started with the overloads that pass a null user state cannot be picked out this
+            // way. A cancelled call still reaches its completion handler, with the cancelled flag
+            // set.
+            base.CancelAsync(userState);
         }
     }
 }
