@@ -170,8 +170,22 @@ namespace BasStandIn
                 case "/baaws/core/ws findDeviceForUser":
                     return Write(FindDeviceForUser(Read<findDeviceForUser>(request)), op);
                 case "/baaws/admin/wsutil getAdminWSUsage":
-                    string arg = (string)request.Element("arg");
-                    return "<getAdminWSUsageResponse xmlns=\"" + Lanrevia + "\"><returnValue xmlns=\"\">" + Escape("usage of " + arg + ": " + data.Elements("account").Count() + " accounts, " + data.Elements("user").Count() + " users") + "</returnValue></getAdminWSUsageResponse>";
+                    TeldaLor.platform.groupwise.getAdminWSUsageResponse usage = new TeldaLor.platform.groupwise.getAdminWSUsageResponse();
+                    usage.returnValue = "usage of " + Read<TeldaLor.platform.groupwise.getAdminWSUsage>(request).arg + ": " + data.Elements("account").Count() + " accounts, " + data.Elements("user").Count() + " users";
+                    return Write(usage, op);
+                case "/baaws/admin/ws executeCmd":
+                    // The real service runs the command on its servers; this one only reports it.
+                    string[] arguments = request.Elements("arg0").Select(a => a.Value).ToArray();
+                    TeldaLor.platform.groupwise.executeCmdResponse executed = new TeldaLor.platform.groupwise.executeCmdResponse();
+                    executed.returnValue = new TeldaLor.platform.groupwise.ExecuteCmdResult();
+                    executed.returnValue.executeCmdReturnStatus = new TeldaLor.platform.groupwise.ExecuteCmdReturnStatus();
+                    executed.returnValue.executeCmdReturnStatus.code = TeldaLor.platform.groupwise.ExecuteCmdReturnStatusEnumType.ENUM_EXECUTE_CMD_RETURN_STATUS_SUCCESS;
+                    executed.returnValue.executeCmdReturnStatus.codeSpecified = true;
+                    executed.returnValue.executeCmdReturnStatus.message = "Command " + arguments.FirstOrDefault() + " completed";
+                    executed.returnValue.headerData = arguments.FirstOrDefault();
+                    executed.returnValue.resultData = string.Join(" ", arguments.Skip(1));
+                    executed.returnValue.info = arguments.Length + " arguments";
+                    return Write(executed, op);
             }
             throw new Fault("Unknown operation " + op + " on " + path);
         }
