@@ -85,6 +85,11 @@ namespace Program.Tests
 			return Regex.Match(page, "id=\"ctl00_ContentPlaceHolderMain_LabelError\" class=\"error\">([^<]*)<").Groups[1].Value;
 		}
 
+		private string UserNames()
+		{
+			return string.Join(", ", Regex.Matches(page, "<a href=\"https://localhost:844[34]/webconsole/app\\?[^\"]*\">([^<]*)</a>").Cast<Match>().Select(m => m.Groups[1].Value));
+		}
+
 		private string LogonName()
 		{
 			return Regex.Match(page, "id=\"ctl00_LabelLogonName\">([^<]*)<").Groups[1].Value;
@@ -134,15 +139,17 @@ namespace Program.Tests
 		}
 
 		[Theory]
-		[InlineData("DominoMailbox", "dominoadmin", "DominoPassw0rd")]
-		[InlineData("GroupWiseMailbox", "gwadmin", "GwPassw0rd")]
-		public void SignInWithMailboxAccount(string authType, string userName, string password)
+		[InlineData("DominoMailbox", "dominoadmin", "DominoPassw0rd", "Alice Anders, Bob Brown, Carol Clark, Erin Evans, Anna Adler, Bruno Berg, Clara Costa")]
+		[InlineData("GroupWiseMailbox", "gwadmin", "GwPassw0rd", "Alice Anders, Bob Brown, Carol Clark, Erin Evans")]
+		public void SignInWithMailboxAccount(string authType, string userName, string password, string users)
 		{
 			Get("Default.aspx");
 			Logout();
 			SignIn(authType, userName, password, null);
 			Assert.Equal(Site + "Default.aspx", url);
 			Assert.Equal(userName, LogonName());
+			Post(Main + "DropDownListCriteria", "DisplayName", Main + "TextBoxSearch", "r", Main + "ButtonSearch", "Search");
+			Assert.Equal(users, UserNames());
 		}
 
 		[Fact]
@@ -151,8 +158,7 @@ namespace Program.Tests
 			Get("Default.aspx");
 			Assert.Contains("<option value=\"MailServer\">Messaging Server</option>", page);
 			Post(Main + "DropDownListCriteria", "Group", Main + "TextBoxSearch", "Sales", Main + "ButtonSearch", "Search");
-			Assert.Equal(new[] { "Alice Anders", "Bob Brown", "Erin Evans", "Bruno Berg", "Clara Costa" },
-				Regex.Matches(page, "<a href=\"https://localhost:844[34]/webconsole/app\\?[^\"]*\">([^<]*)</a>").Cast<Match>().Select(m => m.Groups[1].Value).ToArray());
+			Assert.Equal("Alice Anders, Bob Brown, Erin Evans, Bruno Berg, Clara Costa", UserNames());
 			Assert.Equal("", Error());
 		}
 	}

@@ -22,7 +22,13 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchPortal {
         }
 
         protected void ButtonSearch_Click(object sender, EventArgs e) {
-            DomainSearcherCollection domains = (DomainSearcherCollection)Session["DomainCollection"];
+            // Only the servers that the sign-in reached are searched.
+            DomainSearcherCollection domains = new DomainSearcherCollection();
+            foreach (DomainSearcher searcher in (DomainSearcherCollection)Session["DomainCollection"]) {
+                if (searcher.Authenticated) {
+                    domains.Add(searcher);
+                }
+            }
             SearchCriteria criteria = (SearchCriteria)Enum.Parse(typeof(SearchCriteria), DropDownListCriteria.SelectedValue);
             GridViewUsers.DataSource = domains.FindUsersAsDataTable(criteria, TextBoxSearch.Text.Trim(), MaxResultsPerDomain);
             GridViewUsers.DataBind();
