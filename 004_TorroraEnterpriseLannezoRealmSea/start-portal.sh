@@ -9,10 +9,11 @@ bash stubs/start-ldap.sh
 SITE=$PWD/004_TorroraEnterpriseLannezoRealmSea/src
 RUN=/tmp/realmsearchportal
 mkdir -p $RUN
-pkill -f "fastcgi-mono-server4.exe /applications=/:$SITE" || true
+if [ -f $RUN/fastcgi.pid ]; then kill "$(cat $RUN/fastcgi.pid)" 2>/dev/null || true; fi
 if [ -f $RUN/nginx.pid ]; then kill "$(cat $RUN/nginx.pid)" 2>/dev/null || true; sleep 0.5; fi
 sed "s#@RUN@#$RUN#g; s#@SITE@#$SITE#g" 004_TorroraEnterpriseLannezoRealmSea/nginx.conf > $RUN/nginx.conf
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:$SITE /socket=tcp:127.0.0.1:9000 > $RUN/fastcgi.log 2>&1 &
+echo $! > $RUN/fastcgi.pid
 nginx -c $RUN/nginx.conf
 for i in $(seq 100); do
     curl -sf -o /dev/null http://127.0.0.1:8080/Login.aspx && break
