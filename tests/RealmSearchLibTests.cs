@@ -54,6 +54,7 @@ namespace Program.Tests
 			Assert.NotNull(searchers["East"].LastError);
 			Assert.Equal(1, searchers.SetupAuthentication(AuthType.GroupWiseMailbox, "gwadmin", "GwPassw0rd", null, false));
 			Assert.True(searchers["East"].Authenticated);
+			Assert.False(searchers.CredentialValidator.ValidateCredentials("localhost", "jsmith", ""));
 		}
 
 		[Fact]

@@ -18,6 +18,11 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchLib
         {
             bool valid = false;
 
+            if (string.IsNullOrEmpty(password))
+            {
+                return valid;
+            }
+
             string user = domain + @"\" + userName;
             string adPath = "LDAP://" + domain;
 
