@@ -83,6 +83,7 @@ namespace Program.Tests
 		[InlineData(SearchCriteria.MailServer, "EXCH-EAST", "Alice Anders", "Carol Clark", "Erin Evans")]
 		[InlineData(SearchCriteria.Policy, "Nonexistent")]
 		[InlineData(SearchCriteria.UserId, "abc")]
+		[InlineData(SearchCriteria.UserId, "99999999999")]
 		public void FindUsersSelectsByEachCriterion(SearchCriteria criteria, string term, params string[] expected)
 		{
 			Assert.Equal(expected, Names(SignedIn().FindUsers(criteria, term, 100)));

@@ -570,12 +570,12 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchLib
                         int userId = 0;
                         try
                         {
-                            // A non-numeric term leaves userId at 0 and is rejected below. A value
-                            // beyond the Int32 range raises OverflowException, which neither this
-                            // method nor FindUsers catches.
+                            // A non-numeric term, or a value beyond the Int32 range, leaves userId
+                            // at 0 and is rejected below.
                             userId = Int32.Parse(searchTerm, System.Globalization.CultureInfo.InvariantCulture);
                         }
                         catch (FormatException) { }
+                        catch (OverflowException) { }
                         if (userId <= 0)
                         {
                             throw new ArgumentException("Invalid UserId value");
