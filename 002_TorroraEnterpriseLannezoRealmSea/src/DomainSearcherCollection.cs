@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Data;
+using System.Runtime.Serialization;
 
 namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchLib
 {
@@ -25,6 +26,12 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchLib
 		{
 			get { return credentialValidator; }
 			set { credentialValidator = value; }
+		}
+
+		[OnDeserialized]
+		private void RestoreCredentialValidator(StreamingContext context)
+		{
+			credentialValidator = new CredentialValidator();
 		}
 
 		/// <summary>
