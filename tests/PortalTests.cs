@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-	// Runs against the site that 004_TorroraEnterpriseLannezoRealmSea/start-portal.sh starts on 127.0.0.1:8080.
+	// Runs against the site that Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchPortal/start-portal.sh starts on 127.0.0.1:8080.
 	public class PortalTests
 	{
 		private const string Site = "http://127.0.0.1:8080/";

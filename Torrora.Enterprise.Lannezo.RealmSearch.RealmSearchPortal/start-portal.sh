@@ -6,12 +6,12 @@ cd "$(dirname "$0")/.."
 dotnet build Program.sln
 bash stubs/start-bas.sh
 bash stubs/start-ldap.sh
-SITE=$PWD/004_TorroraEnterpriseLannezoRealmSea/src
+SITE=$PWD/Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchPortal/src
 RUN=/tmp/realmsearchportal
 mkdir -p $RUN
 if [ -f $RUN/fastcgi.pid ]; then kill "$(cat $RUN/fastcgi.pid)" 2>/dev/null || true; fi
 if [ -f $RUN/nginx.pid ]; then kill "$(cat $RUN/nginx.pid)" 2>/dev/null || true; sleep 0.5; fi
-sed "s#@RUN@#$RUN#g; s#@SITE@#$SITE#g" 004_TorroraEnterpriseLannezoRealmSea/nginx.conf > $RUN/nginx.conf
+sed "s#@RUN@#$RUN#g; s#@SITE@#$SITE#g" Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchPortal/nginx.conf > $RUN/nginx.conf
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:$SITE /socket=tcp:127.0.0.1:9000 > $RUN/fastcgi.log 2>&1 &
 echo $! > $RUN/fastcgi.pid
 nginx -c $RUN/nginx.conf
