@@ -238,8 +238,8 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchLib
                 // Merges the names with List.Contains, keeping the first occurrence in call order;
                 // the check is exact and case-sensitive, and the cost grows quadratically with the
                 // number of names.
-                IList<string> policyNames = result.Key.EndInvoke(result.Value);
-                foreach (string name in policyNames)
+                IList<string> searcherNames = result.Key.EndInvoke(result.Value);
+                foreach (string name in searcherNames)
                 {
                     if (!names.Contains(name))
                     {

@@ -55,13 +55,13 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchLib
         /// <summary>
         /// Proxies a call to the underlying Web Service.
         /// </summary>
-        /// <param name="test1">Web Service object passed as a parameter to the base class method.</param>
+        /// <param name="testRequest">Web Service object passed as a parameter to the base class method.</param>
         /// <returns>Web Service response</returns>
-        public virtual TeldaLor.platform.exchange.testResponse Test(TeldaLor.platform.exchange.test test1)
+        public virtual TeldaLor.platform.exchange.testResponse Test(TeldaLor.platform.exchange.test testRequest)
         {
             // The core service echoes its input. SetupAuthentication expects "returning " followed
             // by that input.
-            return coreWS.test(test1);
+            return coreWS.test(testRequest);
         }
 
         /// <summary>

@@ -33,14 +33,14 @@ namespace Torrora.Enterprise.Lannezo.RealmSearch.RealmSearchPortal {
                     }
                 }
 
-                IList<AuthType> atis = allDomains.GetSupportedAuthTypes();
-                foreach (AuthType authType in atis) {
+                IList<AuthType> supportedAuthTypes = allDomains.GetSupportedAuthTypes();
+                foreach (AuthType authType in supportedAuthTypes) {
                     DropDownListAuthType.Items.Add(new ListItem(AuthTypeStrings.GetString(authType), authType.ToString()));
                 }
 
                 // The domain box is shown only when Active Directory accounts are supported, which is then
                 // preselected with the configured default domain.
-                if (atis.Contains(AuthType.ActiveDirectory)) {
+                if (supportedAuthTypes.Contains(AuthType.ActiveDirectory)) {
                     DropDownListAuthType.SelectedValue = AuthType.ActiveDirectory.ToString();
                     TextBoxDomain.Text = ConfigurationManager.AppSettings["defaultLoginDomain"];
                 } else {
