@@ -34,16 +34,16 @@ namespace TORRORA.Enterprise.LANNEZO.LANNEZOCommon
 				logLevel = value;
 				switch (value)
 				{
-					case 4:
+					case LOGLEVELDEBUG:
 						traceSwitch.Level = TraceLevel.Verbose;
 						break;
-					case 3:
+					case LOGLEVELINFO:
 						traceSwitch.Level = TraceLevel.Info;
 						break;
-					case 2:
+					case LOGLEVELWARNING:
 						traceSwitch.Level = TraceLevel.Warning;
 						break;
-					case 1:
+					case LOGLEVELERROR:
 						traceSwitch.Level = TraceLevel.Error;
 						break;
 					default:
@@ -64,16 +64,16 @@ namespace TORRORA.Enterprise.LANNEZO.LANNEZOCommon
 				consoleLogLevel = value;
 				switch (value)
 				{
-					case 4:
+					case LOGLEVELDEBUG:
 						consoleTraceSwitch.Level = TraceLevel.Verbose;
 						break;
-					case 3:
+					case LOGLEVELINFO:
 						consoleTraceSwitch.Level = TraceLevel.Info;
 						break;
-					case 2:
+					case LOGLEVELWARNING:
 						consoleTraceSwitch.Level = TraceLevel.Warning;
 						break;
-					case 1:
+					case LOGLEVELERROR:
 						consoleTraceSwitch.Level = TraceLevel.Error;
 						break;
 					default:
