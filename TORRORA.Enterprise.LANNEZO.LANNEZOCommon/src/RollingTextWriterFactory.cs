@@ -28,8 +28,7 @@ namespace TORRORA.Enterprise.LANNEZO.LANNEZOCommon
 
 		public virtual RollingTextWriter GetNewRollingTextWriter(string identifier, string logDirectory, int fileSizeLimit, int numberOfFilesPerDayLimit)
 		{
-			RollingTextWriter rollingTextWriter = new RollingTextWriter(identifier, logDirectory, fileSizeLimit, numberOfFilesPerDayLimit);
-			return(rollingTextWriter);
+			return(new RollingTextWriter(identifier, logDirectory, fileSizeLimit, numberOfFilesPerDayLimit));
 		}
 
 		public static RollingTextWriter GetRollingTextWriter(string identifier)
